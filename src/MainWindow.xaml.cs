@@ -12,8 +12,8 @@ namespace Helps
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// Holds the package most recently opened; it is closed right after its fixed document
-        /// sequence is handed to the viewer.
+        /// Holds the package most recently opened; it stays open while the viewer shows its fixed
+        /// document sequence, and is closed when the next one is opened.
         /// </summary>
         System.Windows.Xps.Packaging.XpsDocument xpsDoc;       
 
@@ -32,9 +32,10 @@ namespace Helps
             // A missing file leaves the current document shown and reports nothing.
             if (File.Exists(path))
             {                              
+                if (xpsDoc != null)
+                    xpsDoc.Close();
                 xpsDoc = new XpsDocument(path, FileAccess.Read);
                 documentViewer1.Document = xpsDoc.GetFixedDocumentSequence();
-                xpsDoc.Close();
             }        
         }
 
@@ -47,9 +48,10 @@ namespace Helps
             string path = AppDomain.CurrentDomain.BaseDirectory + @"\Helps\" + iz + ".xps";
             if (File.Exists(path))
             {            
+                if (xpsDoc != null)
+                    xpsDoc.Close();
                 xpsDoc = new XpsDocument(path, FileAccess.Read);             
                 documentViewer1.Document = xpsDoc.GetFixedDocumentSequence();
-                xpsDoc.Close();
             }            
         }
 
