@@ -41,8 +41,9 @@ namespace Helps
 
         private void Window_Activated(object sender, EventArgs e)
         {
-            // Runs on every activation, so returning to the window resets the selection to the
-            // start-up topic.
+            // Shows the start-up topic on the first activation only, so returning to the window
+            // keeps the topic the user chose.
+            Activated -= Window_Activated;
             comboBox1.SelectedIndex = App.index;
             int iz = comboBox1.SelectedIndex + 1;            
             string path = AppDomain.CurrentDomain.BaseDirectory + @"\Helps\" + iz + ".xps";
