@@ -1,6 +1,4 @@
 using System.Windows;
-using System.Windows.Threading;
-using System.Timers;
 
 namespace Helps
 {
