@@ -15,7 +15,7 @@ namespace Helps
         /// Holds the package most recently opened; it stays open while the viewer shows its fixed
         /// document sequence, and is closed when the next one is opened.
         /// </summary>
-        System.Windows.Xps.Packaging.XpsDocument xpsDoc;       
+        XpsDocument xpsDoc;       
 
         public MainWindow()
         {
